@@ -1,0 +1,36 @@
+using System;
+using System.Windows.Forms;
+using EvveNex.Class;
+using EvveNex.Language;
+using EvveNex.Properties;
+using static EvveNex.Class.BackUp;
+using static EvveNex.Class.Bildirim;
+using static EvveNex.Class.Paket;
+using DevExpress.LookAndFeel;
+using EvveNex.Update;
+using System.Data.SqlClient;
+
+namespace EvveNex
+{
+    static class Program
+    {
+
+        [STAThread]
+        static void Main()
+        {
+
+            Application.EnableVisualStyles();
+            // Must stay before any window is created; called later, it throws
+            // InvalidOperationException.
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            _Default _Def = new _Default();
+            // Runs before the main window is built.
+            _Def.DilSecimi();
+
+             Application.Run(new F_Sablon());
+
+
+        }
+    }
+}

@@ -1,0 +1,15 @@
+using DevExpress.XtraReports.UI;
+
+namespace EvveNex.Report
+{
+    public partial class CyravikSeksen : DevExpress.XtraReports.UI.XtraReport
+    {
+        /// <summary>
+        /// Layout comes from the designer; labels and picture are public for callers.
+        /// </summary>
+        public CyravikSeksen()
+        {
+            InitializeComponent();
+        }
+    }
+}
