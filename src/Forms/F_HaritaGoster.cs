@@ -30,8 +30,6 @@ namespace EvveNex.Forms
            
         }
 
-        AdressKordinat ak = new AdressKordinat();
-
         async void HaritaGoster()
         {
             await webView21.EnsureCoreWebView2Async(null);

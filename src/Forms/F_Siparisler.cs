@@ -817,7 +817,7 @@ public int MagazaCalismasi{
         /// module, a 21-module code with its 4-module quiet zone on each side comes out (21+8)*5 =
         /// 145 px square.
         /// </summary>
-        private Bitmap GenerateQrBitmap(string text)
+        internal static Bitmap GenerateQrBitmap(string text)
         {
             QRCodeGenerator qrGenerator = new QRCodeGenerator();
             QRCodeData qrCodeData = qrGenerator.CreateQrCode(text, QRCodeGenerator.ECCLevel.Q);
