@@ -77,7 +77,8 @@ class Handler(BaseHTTPRequestHandler):
         if host == "api.ipify.org":
             return self.answer(200, self.client_address[0], "text/plain")
         if url.path == "/program/versiyon.php":
-            return self.answer(200, json.dumps([{"ver": load()["ver"]}]))
+            data = load()
+            return self.answer(200, json.dumps([{"ver": data["ver"]}] if "ver" in data else []))
         if url.path == "/ajax/ajax.php":
             result = ajax(parse_qs(url.query), form)
             if result is not None:

@@ -29,6 +29,7 @@ namespace EvveNex.Tests
         static readonly string Kok = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
         public readonly string VeriDosyasi = Path.Combine(Path.GetTempPath(), "evvenex-test-orders.json");
         Process sunucu;
+        readonly Thread ui;
 
         public F_Sablon Sablon { get; }
         public F_Siparisler Siparisler => (F_Siparisler)Sablon.Controls.Find("F_Siparisler", true)[0];
@@ -39,7 +40,7 @@ namespace EvveNex.Tests
             Veri();
             SunucuBaslat();
             Settings.Default.SunucuAdresi = "menu.example";
-            var ui = new Thread(() => typeof(F_Sablon).Assembly.GetType("EvveNex.Program")
+            ui = new Thread(() => typeof(F_Sablon).Assembly.GetType("EvveNex.Program")
                 .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
@@ -76,7 +77,8 @@ namespace EvveNex.Tests
 
         public void SunucuBaslat()
         {
-            sunucu = Process.Start(new ProcessStartInfo("python3", $"\"{Path.Combine(Kok, "stubs", "server.py")}\" \"{VeriDosyasi}\"") { UseShellExecute = false });
+            sunucu = Process.Start(new ProcessStartInfo("python3", $"\"{Path.Combine(Kok, "stubs", "server.py")}\" \"{VeriDosyasi}\"") { UseShellExecute = false, RedirectStandardError = true });
+            sunucu.BeginErrorReadLine();
             Bekle(() => { try { using (new TcpClient("127.0.0.1", 443)) return true; } catch (SocketException) { return false; } }, false);
         }
 
@@ -90,6 +92,7 @@ namespace EvveNex.Tests
         public void Sifirla()
         {
             Veri();
+            Bekle(() => ConnectionHelper.BaseInternetStatus);
             Ui(() => Siparisler.Controls.Find("TXTarama", true)[0].Text = "");
             Ui(() => Siparisler.Getir());
         }
@@ -140,6 +143,18 @@ namespace EvveNex.Tests
             });
         }
 
+        /// <summary>Reads a private field of the program's, such as a timer.</summary>
+        public static T Alan<T>(object nesne, string ad)
+            => (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nesne);
+
+        /// <summary>Runs a private method of the order screen on the UI thread, as its timer or Load does.</summary>
+        public void Cagir(string yontem)
+            => Ui(() => (Task)typeof(F_Siparisler).GetMethod(yontem, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Siparisler, null));
+
+        public T Kontrol<T>(string ad) where T : Control => (T)Siparisler.Controls.Find(ad, true)[0];
+
+        public string[] Satirlar() => Ui(() => Grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["siparis_id"].Value).ToArray());
+
         /// <summary>Answers the message box that the program shows.</summary>
         public void Cevapla(DialogResult cevap)
         {
@@ -150,7 +165,11 @@ namespace EvveNex.Tests
 
         public void Dispose()
         {
+            // A ring still playing keeps the test domain from unloading.
+            Settings.Default.MuzikSesi = false;
+            Bekle(() => !Alan<bool>(Siparisler, "CaliyorMu"));
             Ui(() => Application.Exit());
+            ui.Join(10000);
             SunucuDurdur();
         }
     }

@@ -436,11 +436,15 @@ public int MagazaCalismasi{
                 // Only the first unread order is printed per call. fastPrint ends by calling Getir
                 // again, so with auto-print on, each print leads to a fresh fetch and possibly the
                 // next print.
-                if (okunmamisSiparis != null && toggleSwitchAutoPrint.IsOn)
+                // isTaskRunning keeps a refresh that comes during the delay from printing the same
+                // order again; fetching it for print marks it read.
+                if (okunmamisSiparis != null && toggleSwitchAutoPrint.IsOn && !isTaskRunning)
                 {
+                    isTaskRunning = true;
                     int autorPrintDelay = AutorPrintDelay();
                     await Task.Delay(autorPrintDelay);
                     string gelen = await Yazdirmaİstegi(okunmamisSiparis.siparis_id);
+                    isTaskRunning = false;
                     await fastPrint(gelen, qrQodeSvg);
                 }
 
