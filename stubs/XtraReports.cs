@@ -135,12 +135,15 @@ namespace DevExpress.XtraReports.UI
         public void EndInit() { }
 
         /// <summary>Draws the detail band below the top margin. A label grows with its text and
-        /// pushes the controls below it down, as a report label that can grow does.</summary>
+        /// pushes the controls below it down, as a report label that can grow does; what does not
+        /// fit on one page of PageWidth x PageHeight goes on the next, below it on the roll.</summary>
         public void CreateDocument()
         {
             Page?.Dispose();
-            var page = new Bitmap(Math.Max(1, PageWidth), Math.Max(1, PageHeight));
-            using (var g = Graphics.FromImage(page))
+            int width = Math.Max(1, PageWidth), height = Math.Max(1, PageHeight);
+            float bottom = 0;
+            var roll = new Bitmap(width, height * 20);
+            using (var g = Graphics.FromImage(roll))
             {
                 g.Clear(Color.White);
                 float top = Bands.OfType<TopMarginBand>().Sum(b => b.HeightF), shift = 0;
@@ -153,26 +156,29 @@ namespace DevExpress.XtraReports.UI
                         using (var font = new Font(f.Name, f.Size, (FontStyle)(int)f.Style))
                         using (var format = new StringFormat { Alignment = (StringAlignment)((int)label.TextAlignment % 3) })
                         {
-                            float width = area.Width - label.Padding.Left - label.Padding.Right;
-                            float height = g.MeasureString(label.Text, font, (int)width, format).Height + label.Padding.Top + label.Padding.Bottom;
-                            if (height > area.Height) { shift += height - area.Height; area.Height = height; }
-                            g.DrawString(label.Text, font, Brushes.Black, new RectangleF(area.X + label.Padding.Left, area.Y + label.Padding.Top, width, area.Height), format);
+                            float textWidth = area.Width - label.Padding.Left - label.Padding.Right;
+                            float textHeight = g.MeasureString(label.Text, font, (int)textWidth, format).Height + label.Padding.Top + label.Padding.Bottom;
+                            if (textHeight > area.Height) { shift += textHeight - area.Height; area.Height = textHeight; }
+                            g.DrawString(label.Text, font, Brushes.Black, new RectangleF(area.X + label.Padding.Left, area.Y + label.Padding.Top, textWidth, area.Height), format);
                         }
                     }
                     else if (control is XRPictureBox picture && picture.ImageSource?.Image != null)
                     {
                         g.DrawImage(picture.ImageSource.Image, area);
                     }
+                    bottom = Math.Max(bottom, area.Bottom);
                 }
             }
-            Page = page;
+            using (roll)
+                Page = roll.Clone(new Rectangle(0, 0, width, height * Math.Min(20, Math.Max(1, (int)Math.Ceiling(bottom / height)))), roll.PixelFormat);
         }
 
-        /// <summary>The page that CreateDocument drew.</summary>
+        /// <summary>The pages that CreateDocument drew, one below the other.</summary>
         public Bitmap Page { get; private set; }
     }
 
-    /// <summary>Prints a report: the page is written as a PNG file into the Yazici folder.</summary>
+    /// <summary>Prints a report: its pages are written as one PNG file (a receipt roll) into the
+    /// Yazici folder.</summary>
     public class ReportPrintTool
     {
         static int sayac;

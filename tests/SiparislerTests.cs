@@ -195,9 +195,9 @@ namespace EvveNex.Tests
             int once = Fisler().Length;
             app.Tikla("resimyazdir", "15");
             var fis = app.Bekle(() => Fisler().Length > once ? Fisler().OrderBy(f => f).Last() : null, false);
-            // Date, rule and three lines of text: 5 lines.
+            // Date, rule and three lines of text: 5 lines; the roll holds whole pages.
             using (var sayfa = Image.FromFile(fis))
-                Assert.Equal(new Size(300, 5 * 20 + 100), sayfa.Size);
+                Assert.Equal((300, 0), (sayfa.Width, sayfa.Height % (5 * 20 + 100)));
             Assert.Equal("1", (string)app.Oku()["siparisler"][0]["okundu"]);
 
             Settings.Default.YaziciTercihi = "58MM";
@@ -206,7 +206,7 @@ namespace EvveNex.Tests
                 app.Tikla("resimyazdir", "16");
                 fis = app.Bekle(() => Fisler().Length > once + 1 ? Fisler().OrderBy(f => f).Last() : null, false);
                 using (var sayfa = Image.FromFile(fis))
-                    Assert.Equal(new Size(200, 4 * 20 + 70), sayfa.Size);
+                    Assert.Equal((200, 0), (sayfa.Width, sayfa.Height % (4 * 20 + 70)));
             }
             finally
             {

@@ -39,6 +39,10 @@ namespace EvveNex.Tests
         {
             Veri();
             SunucuBaslat();
+            // Mono's Settings.Save writes the settings not read before it as empty, and reads them
+            // back so; reading them all first keeps their defaults for the tests.
+            foreach (System.Configuration.SettingsProperty ayar in Settings.Default.Properties)
+                _ = Settings.Default[ayar.Name];
             Settings.Default.SunucuAdresi = "menu.example";
             ui = new Thread(() => typeof(F_Sablon).Assembly.GetType("EvveNex.Program")
                 .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));

@@ -709,6 +709,8 @@ public int MagazaCalismasi{
                         detail.dakikaGonder = gelenIstek.dakika_gonder;
                         detail.teslimatZamani = gelenIstek.m_teslimat_zamani;
                         detail.ShowDialog();
+                        // A closed modal dialog is hidden, not disposed.
+                        detail.Dispose();
                     }
                     catch (Exception ex)
                     {
@@ -737,6 +739,7 @@ public int MagazaCalismasi{
                         F_HaritaGoster frmmaps = new F_HaritaGoster();
                         frmmaps.Url = secilenSiparis.maps_link;
                         frmmaps.ShowDialog();
+                        frmmaps.Dispose();
                     }
                 }
                 if (columnName == "resimyazdir")
