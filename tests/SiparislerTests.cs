@@ -165,6 +165,9 @@ namespace EvveNex.Tests
             Assert.Contains("16", app.SiparisNumaralari());
 
             app.Tikla("resimsil", "16");
+            // The list refreshes while the question waits, as the timer does.
+            app.Pencere<Form>(f => f.GetType().Name.Contains("MessageBox"));
+            app.Ui(() => app.Siparisler.Getir());
             app.Cevapla(DialogResult.Yes);
             app.Bekle(() => app.Grid.Rows.Count == 3);
             Assert.Equal(new[] { "15", "17", "18" }, app.SiparisNumaralari());

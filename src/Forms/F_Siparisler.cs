@@ -720,10 +720,12 @@ public int MagazaCalismasi{
                 {
                     try
                     {
-                        // Answering No leaves the order untouched.
-                        DialogResult ds = XtraMessageBox.Show(GridSiparisler.CurrentRow.Cells["siparis_id"].Value.ToString() + " Numaralı Siparişiniz Silinecektir.\nOnaylıyor Musunuz?", "UYARI", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+                        // Answering No leaves the order untouched. The id is read once: a refresh
+                        // while the question waits moves the current row.
+                        string silinecek = GridSiparisler.CurrentRow.Cells["siparis_id"].Value.ToString();
+                        DialogResult ds = XtraMessageBox.Show(silinecek + " Numaralı Siparişiniz Silinecektir.\nOnaylıyor Musunuz?", "UYARI", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                         if (ds == DialogResult.No) return;
-                        await Sil(GridSiparisler.CurrentRow.Cells["siparis_id"].Value.ToString());
+                        await Sil(silinecek);
                     }
                     catch (Exception ex)
                     {
