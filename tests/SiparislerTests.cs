@@ -95,6 +95,10 @@ namespace EvveNex.Tests
         {
             app.Bekle(() => app.Sablon.LabelYeniSiparisSayisi.Text == "2 Yeni Sipariş");
             Assert.True(app.Bekle(() => Uygulama.Alan<bool>(app.Siparisler, "CaliyorMu")));
+            Settings.Default.MuzikSesi = false;
+            app.Bekle(() => !Uygulama.Alan<bool>(app.Siparisler, "CaliyorMu"));
+            Settings.Default.MuzikSesi = true;
+            Assert.True(app.Bekle(() => Uygulama.Alan<bool>(app.Siparisler, "CaliyorMu")));
 
             app.Veri(v => { foreach (var s in v["siparisler"]) s["okundu"] = "1"; });
             app.Ui(() => app.Siparisler.Getir());
@@ -218,7 +222,7 @@ namespace EvveNex.Tests
         }
 
         [Fact]
-        public void OtomatikYazdir_OkunmamislarSirayslaBirerKezBasilir()
+        public void OtomatikYazdir_OkunmamislarSiraylaBirerKezBasilir()
         {
             Settings.Default.OtomatikYazdirGecikme = 1;
             int once = Fisler().Length;
@@ -293,7 +297,7 @@ namespace EvveNex.Tests
         }
 
         [Fact]
-        public void Yerlesim_PanellerAyirıcıKaydiVeWhatsapp()
+        public void Yerlesim_PanellerAyiriciKaydiVeWhatsapp()
         {
             Assert.Equal("https://web.whatsapp.com/", app.Ui(() => app.Kontrol<WebView2>("webView21").Source.ToString()));
             var ayirici = app.Siparisler.splitContainer1;
