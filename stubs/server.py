@@ -16,7 +16,7 @@ from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import parse_qs, urlsplit
 
 DATA = sys.argv[1]
-CERTS = os.path.join(os.path.dirname(os.path.abspath(__file__)), "certs")
+CERTS = "/etc/evvenex-standin"
 LOCK = threading.Lock()
 LIST_FIELDS = ("siparis_id", "teslimat_tipi", "odeme_onay", "telefon", "tarih", "okundu",
                "maps_link", "dakika_gonder", "m_teslimat_zamani")

@@ -1,16 +1,15 @@
 #!/usr/bin/env bash
 # Prepares this machine for EvveNex and its stand-in servers (run as root; running it again changes
 # nothing more): the Debian packages, a local certificate authority and a server certificate for
-# www.menu.example and api.ipify.org (kept in stubs/certs, out of git), trusted by the system and so
-# by Mono, and /etc/hosts lines mapping the servers' names to this machine.
+# www.menu.example and api.ipify.org (made once per machine, in /etc/evvenex-standin), trusted by the
+# system and so by Mono, and /etc/hosts lines mapping the servers' names to this machine.
 set -euo pipefail
-here=$(cd "$(dirname "$0")" && pwd)
 export DEBIAN_FRONTEND=noninteractive
 if ! dpkg -s mono-devel libgdiplus ca-certificates-mono xvfb xauth openssl >/dev/null 2>&1; then
   apt-get update
   apt-get install -y mono-devel libgdiplus ca-certificates-mono xvfb xauth openssl
 fi
-certs="$here/certs"
+certs=/etc/evvenex-standin
 mkdir -p "$certs"
 if [ ! -f "$certs/server.crt" ]; then
   openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=EvveNex Stand-in CA" \

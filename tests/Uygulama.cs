@@ -31,11 +31,24 @@ namespace EvveNex.Tests
         Process sunucu;
         readonly Thread ui;
 
-        public F_Sablon Sablon { get; }
+        public F_Sablon Sablon { get; private set; }
         public F_Siparisler Siparisler => (F_Siparisler)Sablon.Controls.Find("F_Siparisler", true)[0];
         public DataGridView Grid => Siparisler.GridSiparisler;
 
         public Uygulama()
+        {
+            try
+            {
+                Baslat();
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
+        }
+
+        void Baslat()
         {
             Veri();
             SunucuBaslat();
@@ -169,12 +182,15 @@ namespace EvveNex.Tests
 
         public void Dispose()
         {
-            // A ring still playing keeps the test domain from unloading.
-            Settings.Default.MuzikSesi = false;
-            Bekle(() => !Alan<bool>(Siparisler, "CaliyorMu"));
-            Ui(() => Application.Exit());
-            ui.Join(10000);
-            SunucuDurdur();
+            if (Sablon != null)
+            {
+                // A ring still playing keeps the test domain from unloading.
+                Settings.Default.MuzikSesi = false;
+                Bekle(() => !Alan<bool>(Siparisler, "CaliyorMu"));
+                Ui(() => Application.Exit());
+                ui.Join(10000);
+            }
+            if (sunucu != null && !sunucu.HasExited) SunucuDurdur();
         }
     }
 }
