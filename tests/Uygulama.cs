@@ -29,7 +29,7 @@ namespace EvveNex.Tests
         static readonly string Kok = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
         public readonly string VeriDosyasi = Path.Combine(Path.GetTempPath(), "evvenex-test-orders.json");
         Process sunucu;
-        readonly Thread ui;
+        Thread ui;
 
         public F_Sablon Sablon { get; private set; }
         public F_Siparisler Siparisler => (F_Siparisler)Sablon.Controls.Find("F_Siparisler", true)[0];
