@@ -308,7 +308,7 @@ namespace EvveNex.Tests
                 foreach (var (deger, birGizli, ikiGizli) in new[] { (1, false, true), (2, true, false), (0, false, false) })
                 {
                     Settings.Default.BaseSplitSettings = deger;
-                    app.Ui(() => typeof(F_Siparisler).GetMethod("ShowOnlyPanel1", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(app.Siparisler, null));
+                    app.Cagir("ShowOnlyPanel1");
                     Assert.Equal((birGizli, ikiGizli), app.Ui(() => (ayirici.Panel1Collapsed, ayirici.Panel2Collapsed)));
                 }
                 Assert.Equal(500, app.Ui(() => ayirici.SplitterDistance));

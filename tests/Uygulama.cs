@@ -164,9 +164,10 @@ namespace EvveNex.Tests
         public static T Alan<T>(object nesne, string ad)
             => (T)nesne.GetType().GetField(ad, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(nesne);
 
-        /// <summary>Runs a private method of the order screen on the UI thread, as its timer or Load does.</summary>
+        /// <summary>Runs a private method of the order screen on the UI thread, as its timer or Load
+        /// does, and waits for it.</summary>
         public void Cagir(string yontem)
-            => Ui(() => (Task)typeof(F_Siparisler).GetMethod(yontem, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Siparisler, null));
+            => Ui(() => (Task)typeof(F_Siparisler).GetMethod(yontem, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Siparisler, null) ?? Task.CompletedTask);
 
         public T Kontrol<T>(string ad) where T : Control => (T)Siparisler.Controls.Find(ad, true)[0];
 
