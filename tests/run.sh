@@ -4,8 +4,7 @@
 set -uo pipefail
 cd "$(dirname "$0")/.."
 dotnet build tests/EvveNex.Tests.csproj -c Release -nologo -v q || exit 1
-# Mono's Settings.Save empties the settings it never read, so no saved settings carry over from an
-# earlier run.
+# The tests start from the default settings: what an earlier run saved is removed.
 rm -rf "$HOME/.local/share/Mono development team"/EvveNex.Tests_*
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 timeout 1200 xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" tests/bin/Release/net48/EvveNex.Tests.dll -parallel none -noshadow | tee /tmp/evvenex-tests.log
