@@ -124,6 +124,22 @@ namespace EvveNex.Tests
         [Fact]
         public void Detay_MetinQrVeGonderilenSure()
         {
+            // With auto-print on, the unread orders that the detail's refresh prints do not change the dialog.
+            Settings.Default.OtomatikYazdirGecikme = 1;
+            app.Ui(() => app.Siparisler.toggleSwitchAutoPrint.IsOn = true);
+            try
+            {
+                app.Tikla("resimdetay", "17");
+                var masa = app.Pencere<F_SiparisDetay>();
+                Assert.Contains("1 x Künefe", app.Ui(() => masa.TXTsiparisDetaylari.Text));
+                app.Ui(() => masa.Close());
+            }
+            finally
+            {
+                app.Ui(() => app.Siparisler.toggleSwitchAutoPrint.IsOn = false);
+                Settings.Default.OtomatikYazdirGecikme = 5;
+            }
+
             app.Tikla("resimdetay", "15");
             var detay = app.Pencere<F_SiparisDetay>();
             Assert.Contains("1 x Lahmacun", app.Ui(() => detay.TXTsiparisDetaylari.Text));
@@ -289,6 +305,13 @@ namespace EvveNex.Tests
                 app.Tikla("resimkonum", "16");
                 Thread.Sleep(1000);
                 Assert.Empty(app.Ui(() => Application.OpenForms.OfType<F_HaritaGoster>().Where(f => f.Visible).ToArray()));
+
+                // A failed list fetch leaves the listed orders and their map links as they were.
+                app.Veri(v => v.Remove("siparisler"));
+                app.Ui(() => app.Siparisler.Getir());
+                app.Tikla("resimkonum", "15");
+                harita = app.Pencere<F_HaritaGoster>();
+                app.Ui(() => harita.Close());
             }
             finally
             {

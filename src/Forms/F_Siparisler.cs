@@ -306,6 +306,7 @@ public int MagazaCalismasi{
             {
 
             }
+            herzamanControl = false;
         }
 
         /// <summary>
@@ -336,6 +337,10 @@ public int MagazaCalismasi{
         /// </summary>
         private async Task Detay(string siparisid)
         {
+            // Reset first so a failed request, or an earlier order's text and QR code, never
+            // carries over to this one.
+            siparisDetayi = null;
+            qrQodeSvg = null;
             try
             {
                 var url = "https://www." + baseUrl + "/ajax/ajax.php?142=pr_yazdir" + "&id=" + siparisid;
@@ -359,9 +364,7 @@ public int MagazaCalismasi{
                     // spaces.
                     string detay = siparis.tarih + "\n" + "--------------------\n" + siparis.icerik;
                     siparisDetayi = "  " + detay.Replace("<br>", "\n");
-                    // Reset before parsing so a QR code from an earlier order never carries over
-                    // to this one. The literal text "null" counts as no QR code.
-                    qrQodeSvg = null;
+                    // The literal text "null" counts as no QR code.
                     if (!string.IsNullOrWhiteSpace(siparis.qr_kodu) && siparis.qr_kodu != "null")
                     {
                         qrQodeSvg = Base64ToQr(siparis.qr_kodu);
@@ -404,7 +407,7 @@ public int MagazaCalismasi{
 
         /// <summary>
         /// Called every 10 s by timerSiparisOperasyonu, after a delete, after each print and from
-        /// Load. An offline flag or a null list leaves the grid as it was.
+        /// Load. An offline flag or a null list leaves the grid and SiparisListesi as they were.
         /// </summary>
         public async Task Getir()
         {
@@ -412,8 +415,9 @@ public int MagazaCalismasi{
             {
                 if (ConnectionHelper.BaseInternetStatus == false) return;
                 string url = "https://www." + baseUrl + "/ajax/ajax.php?142=pr_listele";
-                SiparisListesi = await BaseServerProcess.Getir(url);
-                if (SiparisListesi == null) return;
+                var liste = await BaseServerProcess.Getir(url);
+                if (liste == null) return;
+                SiparisListesi = liste;
 
                 // Yeni sipariş sayısı
                 SiparisVeInternetDurumu.YeniSiparisSayisi = SiparisListesi.Count(x => x.okundu == "0");
@@ -700,12 +704,15 @@ public int MagazaCalismasi{
                         string sipId = GridSiparisler.CurrentRow.Cells["siparis_id"].Value.ToString();
                         var gelenIstek = SiparisListesi.FirstOrDefault(x => x.siparis_id == sipId);
 
-                        await Detay(sipId); await Getir();
+                        await Detay(sipId);
+                        // Taken before Getir, whose auto-print overwrites both fields.
+                        string detayMetni = siparisDetayi, detayQr = qrQodeSvg;
+                        await Getir();
                         F_SiparisDetay detail = new F_SiparisDetay();
-                        detail.qrCode = qrQodeSvg;
+                        detail.qrCode = detayQr;
                         detail.siparisId = sipId;
                         detail.postUrl = "https://www." + baseUrl + "/ajax/ajax.php?142=pr_teslim_zamani";
-                        detail.TXTsiparisDetaylari.Text = siparisDetayi;
+                        detail.TXTsiparisDetaylari.Text = detayMetni;
                         detail.dakikaGonder = gelenIstek.dakika_gonder;
                         detail.teslimatZamani = gelenIstek.m_teslimat_zamani;
                         detail.ShowDialog();
@@ -828,13 +835,14 @@ public int MagazaCalismasi{
         /// </summary>
         internal static Bitmap GenerateQrBitmap(string text)
         {
-            QRCodeGenerator qrGenerator = new QRCodeGenerator();
-            QRCodeData qrCodeData = qrGenerator.CreateQrCode(text, QRCodeGenerator.ECCLevel.Q);
-            QRCode qrCode = new QRCode(qrCodeData);
-
-            // 'pixelsPerModule' ile oluşturulacak boyutu kontrol edebilirsiniz
-            int pixelsPerModule = 5; // Bu değeri, isteğinize göre değiştirebilirsiniz
-            return qrCode.GetGraphic(pixelsPerModule);
+            using (QRCodeGenerator qrGenerator = new QRCodeGenerator())
+            using (QRCodeData qrCodeData = qrGenerator.CreateQrCode(text, QRCodeGenerator.ECCLevel.Q))
+            using (QRCode qrCode = new QRCode(qrCodeData))
+            {
+                // 'pixelsPerModule' ile oluşturulacak boyutu kontrol edebilirsiniz
+                int pixelsPerModule = 5; // Bu değeri, isteğinize göre değiştirebilirsiniz
+                return qrCode.GetGraphic(pixelsPerModule);
+            }
         }
 
         private void TXTarama_TextChanged(object sender, EventArgs e)
@@ -979,8 +987,8 @@ public int MagazaCalismasi{
         {
             if (herzamanControl) return;
             herzamanControl = true;
+            // HerzamanControlAsync clears the flag when it ends.
             InvokeHerzamanControl();
-            herzamanControl = false;
         }
         private async void timerSiparisDurumu_Tick(object sender, EventArgs e)
         {

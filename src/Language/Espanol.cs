@@ -79,8 +79,8 @@ namespace EvveNex.Language
             _Default.grupSiparisAdresiadi = "Dirección del pedido";
             _Default.grupYaziciAyarlariadi = "Configuración de la impresora";
             _Default.grupSutunAdi = "Configuración de columna";
-            _Default.grupSunucuAdresiAdi = "Indirizzo del server";
-            _Default.grupSesliBildirimAdi = "Notifica vocale";
+            _Default.grupSunucuAdresiAdi = "Dirección del servidor";
+            _Default.grupSesliBildirimAdi = "Notificación de voz";
             _Default.labelYaziciUstBaslik = "Título superior";
             _Default.labelYaziciAltBilgi = "Subtitular";
             _Default.rbYazici58mm = "58 mm";

@@ -36,9 +36,14 @@ namespace EvveNex.Update
             {
                 System.Diagnostics.Process.Start(Upadeter);
             }
+            else
+            {
+                // Without the updater the program tells the user and stays open.
+                MessageBox.Show("Güncelleme programı bulunamadı:\n" + Upadeter, "GÜNCELLEME", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
 
 
-            // Exits even when the updater file is absent.
             Application.Exit();
 
         }
