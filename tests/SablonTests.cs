@@ -40,12 +40,15 @@ namespace EvveNex.Tests
                 app.Bekle(() => app.Sablon.labelIpAdress.Text == "İnternet Bağlantısı Yok");
                 Assert.Equal(Color.Red, app.Ui(() => app.Sablon.labelIpAdress.ForeColor));
                 Assert.False(ConnectionHelper.BaseInternetStatus);
+                System.Threading.Thread.Sleep(1500); // timer1 ticks while offline
             }
             finally
             {
                 app.SunucuBaslat();
             }
             app.Bekle(() => app.Sablon.labelIpAdress.Text == "127.0.0.1");
+            // timer1 runs the start-up sequence again once the connection is back.
+            app.Bekle(() => ConnectionHelper.WhatsappDurumu);
         }
 
         [Fact]

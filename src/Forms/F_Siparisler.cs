@@ -306,7 +306,10 @@ public int MagazaCalismasi{
             {
 
             }
-            herzamanControl = false;
+            finally
+            {
+                herzamanControl = false;
+            }
         }
 
         /// <summary>
