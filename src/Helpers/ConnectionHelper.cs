@@ -57,7 +57,7 @@ namespace EvveNex.Helpers
             {
                 // After 3 seconds the request is cancelled, and the catch below shows the offline
                 // state.
-                using (var cts = new CancellationTokenSource(TimeSpan.FromSeconds((double)3)))
+                using (var cts = new CancellationTokenSource(TimeSpan.FromSeconds(3)))
                 {
                     using (var client = new HttpClient())
                     {
@@ -66,8 +66,7 @@ namespace EvveNex.Helpers
 
                         if (response.IsSuccessStatusCode)
                         {
-                            string content = await response.Content.ReadAsStringAsync();
-                           var ipAddress = $"{content}";
+                            string ipAddress = await response.Content.ReadAsStringAsync();
                             // A body that does not start with a digit leaves the screen unchanged.
                             // An empty body throws here and ends in the catch.
                             if (char.IsDigit(ipAddress[0]))
