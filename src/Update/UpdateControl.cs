@@ -22,7 +22,7 @@ namespace EvveNex.Update
 
         HttpClient _client = null;
 
-        String Upadeter = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EvveNexUpdate.exe");
+        String Updater = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "EvveNexUpdate.exe");
 
         public UpdateControl()
         {
@@ -32,14 +32,14 @@ namespace EvveNex.Update
 
         public void Guncelle()
         {
-            if (File.Exists(Upadeter))
+            if (File.Exists(Updater))
             {
-                System.Diagnostics.Process.Start(Upadeter);
+                System.Diagnostics.Process.Start(Updater);
             }
             else
             {
                 // Without the updater the program tells the user and stays open.
-                MessageBox.Show("Güncelleme programı bulunamadı:\n" + Upadeter, "GÜNCELLEME", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Güncelleme programı bulunamadı:\n" + Updater, "GÜNCELLEME", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
 
@@ -55,10 +55,10 @@ namespace EvveNex.Update
 
             var jsonResponse = await _client.GetStringAsync(url);
 
-            List<Guncelle> SiparisListesi = JsonConvert.DeserializeObject<List<Guncelle>>(jsonResponse);
+            List<Guncelle> SurumListesi = JsonConvert.DeserializeObject<List<Guncelle>>(jsonResponse);
 
             // First throws when the server list is empty.
-            string YeniVersiyon = SiparisListesi.First().ver;
+            string YeniVersiyon = SurumListesi.First().ver;
 
             // Any difference, older or newer, sets the flag; nothing resets it.
             if (UygulamaSurumu != YeniVersiyon)
