@@ -43,12 +43,12 @@ namespace EvveNex.Forms
         private string aranacakKelime = string.Empty;
         private string baseUrl = Settings.Default.SunucuAdresi;
         BaseServerProcess BaseServerProcess = new BaseServerProcess();
-        string qrQodeSvg = null;
+        string qrKoduMetni = null;
         static int siparisDurumuAktif;
         static int okunmamisSiparisSayisi;
         private bool isTaskRunning = false;
         private bool CaliyorMu = false;
-        private bool timerMuzilFlag = false;
+        private bool timerMuzikFlag = false;
         /// <summary>
         /// The starting point of the colour cycle; the three values must add up to 255 for the
         /// branches in SiparisKapaliRenkDegistir to keep advancing.
@@ -80,7 +80,7 @@ public int MagazaCalismasi{
     get;
     set;   
 }
-        #region WEbHoock
+        #region WebView2
         private async Task InitializeWebView2()
         {
 
@@ -335,7 +335,7 @@ public int MagazaCalismasi{
         }
         /// <summary>
         /// Fetches one order's printable detail. Instead of returning it, it leaves the result in
-        /// siparisDetayi and qrQodeSvg, which the caller reads after awaiting. Only the first
+        /// siparisDetayi and qrKoduMetni, which the caller reads after awaiting. Only the first
         /// element of the returned array is used.
         /// </summary>
         private async Task Detay(string siparisid)
@@ -343,7 +343,7 @@ public int MagazaCalismasi{
             // Reset first so a failed request, or an earlier order's text and QR code, never
             // carries over to this one.
             siparisDetayi = null;
-            qrQodeSvg = null;
+            qrKoduMetni = null;
             try
             {
                 var url = "https://www." + baseUrl + "/ajax/ajax.php?142=pr_yazdir" + "&id=" + siparisid;
@@ -370,7 +370,7 @@ public int MagazaCalismasi{
                     // The literal text "null" counts as no QR code.
                     if (!string.IsNullOrWhiteSpace(siparis.qr_kodu) && siparis.qr_kodu != "null")
                     {
-                        qrQodeSvg = Base64ToQr(siparis.qr_kodu);
+                        qrKoduMetni = Base64ToQr(siparis.qr_kodu);
                     }
                 }
 
@@ -398,7 +398,7 @@ public int MagazaCalismasi{
                 if (response.IsSuccessStatusCode)
                 {
                     await Getir();
-                    BildirimKutusu.Show(this, "UYARI", $"" + SilinecekIdler + " Numaralı Siparişiniz. Silinmiştir.");
+                    BildirimKutusu.Show(this, "UYARI", SilinecekIdler + " Numaralı Siparişiniz. Silinmiştir.");
 
                 }
             }
@@ -448,11 +448,10 @@ public int MagazaCalismasi{
                 if (okunmamisSiparis != null && toggleSwitchAutoPrint.IsOn && !isTaskRunning)
                 {
                     isTaskRunning = true;
-                    int autorPrintDelay = AutorPrintDelay();
-                    await Task.Delay(autorPrintDelay);
+                    await Task.Delay(AutoPrintDelay());
                     string gelen = await Yazdirmaİstegi(okunmamisSiparis.siparis_id);
                     isTaskRunning = false;
-                    await fastPrint(gelen, qrQodeSvg);
+                    await fastPrint(gelen, qrKoduMetni);
                 }
 
 
@@ -482,10 +481,10 @@ public int MagazaCalismasi{
                 SiparisDetay siparis = siparisList[0];
                 string detay = siparis.tarih + "\n" + "--------------------\n" + siparis.icerik;
                 siparisDetayi = "  " + detay.Replace("<br>", "\n");
-                qrQodeSvg = null;
+                qrKoduMetni = null;
                 if (!string.IsNullOrWhiteSpace(siparis.qr_kodu) && siparis.qr_kodu != "null")
                 {
-                    qrQodeSvg = Base64ToQr(siparis.qr_kodu);
+                    qrKoduMetni = Base64ToQr(siparis.qr_kodu);
                 }
                 return siparisDetayi;
 
@@ -504,8 +503,8 @@ public int MagazaCalismasi{
         {
             try
             {
-                byte[] imageBytes = Convert.FromBase64String(base64);
-                return System.Text.Encoding.UTF8.GetString(imageBytes); ;
+                byte[] metinBytes = Convert.FromBase64String(base64);
+                return System.Text.Encoding.UTF8.GetString(metinBytes);
 
             }
             catch
@@ -518,13 +517,13 @@ public int MagazaCalismasi{
         /// Fills rows for orders whose id, date or phone contains the word, then binds the filtered
         /// list as the DataSource.
         /// </summary>
-        private void Filtrele(string ArananacakKelime)
+        private void Filtrele(string AranacakKelime)
         {
             if (SiparisListesi == null) return;
             GridSiparisler.DataSource = null;
             GridSiparisler.Rows.Clear();
 
-            var siparisler = SiparisListesi.Where(x => x.siparis_id.Contains(ArananacakKelime) || x.tarih.Contains(ArananacakKelime) || x.telefon.Contains(ArananacakKelime)).ToList();
+            var siparisler = SiparisListesi.Where(x => x.siparis_id.Contains(AranacakKelime) || x.tarih.Contains(AranacakKelime) || x.telefon.Contains(AranacakKelime)).ToList();
 
             for (int index = 0; index < siparisler.Count; index++)
             {
@@ -702,22 +701,22 @@ public int MagazaCalismasi{
                 {
                     try
                     {
-                        // If the id is no longer in SiparisListesi, gelenIstek is null, the catch
+                        // If the id is no longer in SiparisListesi, secilenSiparis is null, the catch
                         // swallows the exception, and no dialog opens.
                         string sipId = GridSiparisler.CurrentRow.Cells["siparis_id"].Value.ToString();
-                        var gelenIstek = SiparisListesi.FirstOrDefault(x => x.siparis_id == sipId);
+                        var secilenSiparis = SiparisListesi.FirstOrDefault(x => x.siparis_id == sipId);
 
                         await Detay(sipId);
                         // Taken before Getir, whose auto-print overwrites both fields.
-                        string detayMetni = siparisDetayi, detayQr = qrQodeSvg;
+                        string detayMetni = siparisDetayi, detayQr = qrKoduMetni;
                         await Getir();
                         F_SiparisDetay detail = new F_SiparisDetay();
                         detail.qrCode = detayQr;
                         detail.siparisId = sipId;
                         detail.postUrl = "https://www." + baseUrl + "/ajax/ajax.php?142=pr_teslim_zamani";
                         detail.TXTsiparisDetaylari.Text = detayMetni;
-                        detail.dakikaGonder = gelenIstek.dakika_gonder;
-                        detail.teslimatZamani = gelenIstek.m_teslimat_zamani;
+                        detail.dakikaGonder = secilenSiparis.dakika_gonder;
+                        detail.teslimatZamani = secilenSiparis.m_teslimat_zamani;
                         detail.ShowDialog();
                         // A closed modal dialog is hidden, not disposed.
                         detail.Dispose();
@@ -759,7 +758,7 @@ public int MagazaCalismasi{
                     try
                     {
                         string gelen = await Yazdirmaİstegi(GridSiparisler.CurrentRow.Cells["siparis_id"].Value.ToString());
-                        await fastPrint(gelen,qrQodeSvg);
+                        await fastPrint(gelen,qrKoduMetni);
 
                     }
                     catch (Exception ex)
@@ -781,13 +780,13 @@ public int MagazaCalismasi{
                 // The RichTextBox is used only to count the lines the document splits into.
                 System.Windows.Forms.RichTextBox txt = new System.Windows.Forms.RichTextBox();
                 txt.Text = document;
-                int satiryuksekligi = txt.Lines.Count();
+                int satirSayisi = txt.Lines.Count();
                 // Only the exact string "58MM" selects the narrow layout. Every other value,
                 // including empty, uses CyravikSeksen.
                 if (Settings.Default.YaziciTercihi == "58MM")
                 {
                     EvveNex.Report.CyravikElliSekiz report = new EvveNex.Report.CyravikElliSekiz();
-                    report.PageHeight = satiryuksekligi * 20 + 70; report.PageWidth = 200;
+                    report.PageHeight = satirSayisi * 20 + 70; report.PageWidth = 200;
                     report.LabelAltBaslik.Text = Settings.Default.YaziciAltBaslik;
                     report.LabelUstBaslik.Text = Settings.Default.YaziciUstBaslik;
                     report.LabelIcerik.Text = document;
@@ -806,7 +805,7 @@ public int MagazaCalismasi{
                 else
                 {
                     EvveNex.Report.CyravikSeksen report = new EvveNex.Report.CyravikSeksen();
-                    report.PageHeight = satiryuksekligi * 20 + 100; report.PageWidth = 300;
+                    report.PageHeight = satirSayisi * 20 + 100; report.PageWidth = 300;
                     report.LabelAltBaslik.Text = Settings.Default.YaziciAltBaslik;
                     report.LabelUstBaslik.Text = Settings.Default.YaziciUstBaslik;
                     report.LabelIcerik.Text = document;
@@ -864,21 +863,21 @@ public int MagazaCalismasi{
         /// </summary>
         private async void BTNcokluSil_Click(object sender, EventArgs e)
         {
-            string secililer = "";
-            int secilisatirsayisi = GridSiparisler.Rows.Count;
-            if (secilisatirsayisi > 0 && GridSiparisler.CurrentRow != null)
+            string silinecekIdler = "";
+            int satirSayisi = GridSiparisler.Rows.Count;
+            if (satirSayisi > 0 && GridSiparisler.CurrentRow != null)
             {
 
 
-                for (int i = 0; i < secilisatirsayisi; i++)
+                for (int i = 0; i < satirSayisi; i++)
                 {
-                    secililer += GridSiparisler.Rows[i].Cells["siparis_id"].Value.ToString() + "-";
+                    silinecekIdler += GridSiparisler.Rows[i].Cells["siparis_id"].Value.ToString() + "-";
 
                 }
                 DialogResult ds = XtraMessageBox.Show("Tüm Siparişleriniz Silinecektir.\nOnaylıyor Musunuz?", "UYARI", MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
                 if (ds == DialogResult.Yes)
                 {
-                    await Sil(secililer);
+                    await Sil(silinecekIdler);
                 }
             }
         }
@@ -901,8 +900,8 @@ public int MagazaCalismasi{
         /// </summary>
         private void timerMuzik_Tick(object sender, EventArgs e)
         {
-              if (timerMuzilFlag) return;
-    timerMuzilFlag = true;
+            if (timerMuzikFlag) return;
+            timerMuzikFlag = true;
             try
             {
                 try
@@ -942,7 +941,7 @@ public int MagazaCalismasi{
             }
             finally
             {
-                timerMuzilFlag = false;
+                timerMuzikFlag = false;
             }
         }
 
@@ -1102,7 +1101,7 @@ public int MagazaCalismasi{
         /// <summary>
         /// OtomatikYazdirGecikme is in seconds; for example, 3 gives 3000 ms.
         /// </summary>
-        private int AutorPrintDelay()
+        private int AutoPrintDelay()
         {
             return (Settings.Default.OtomatikYazdirGecikme * 1000);
         }
