@@ -27,7 +27,7 @@ namespace EvveNex.Forms
         {
             if (_Default.TurkceMi == false)
             {
-                this.Text = _Default.formDuyururAdi;
+                this.Text = _Default.formDuyurularAdi;
             }
         }
 

@@ -63,7 +63,7 @@ namespace EvveNex.Language
             _Default.formAyarlariAdi = "Einstellungen";
             _Default.formDestekAdi = "Unterstützung";
             _Default.formPromosyonlarAdi = "Werbeaktionen";
-            _Default.formDuyururAdi = "Ankündigungen";
+            _Default.formDuyurularAdi = "Ankündigungen";
             _Default.formProgramAyarlariAdi = "PROGRAMMEINSTELLUNGEN";
             _Default.formSiparisDetayAdi = "DETAILS DER BESTELLUNG";
         }

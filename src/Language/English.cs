@@ -61,7 +61,7 @@ namespace EvveNex.Language
             _Default.formAyarlariAdi = "Settings";
             _Default.formDestekAdi = "Support";
             _Default.formPromosyonlarAdi = "Promotions";
-            _Default.formDuyururAdi = "Notices";
+            _Default.formDuyurularAdi = "Notices";
             _Default.formProgramAyarlariAdi = "PROGRAM SETTİNGS";
             _Default.formSiparisDetayAdi = "ORDER DETAİL";
         }

@@ -62,7 +62,7 @@ namespace EvveNex.Language
             _Default.formAyarlariAdi = "Ajustes";
             _Default.formDestekAdi = "Apoyo";
             _Default.formPromosyonlarAdi = "Promociones";
-            _Default.formDuyururAdi = "Avisos";
+            _Default.formDuyurularAdi = "Avisos";
             _Default.formProgramAyarlariAdi = "AJUSTES DEL PROGRAMA";
             _Default.formSiparisDetayAdi = "DETALLES DEL PEDIDO";
         }

@@ -63,7 +63,7 @@ namespace EvveNex.Language
             _Default.formAyarlariAdi = "Paramètres";
             _Default.formDestekAdi = "Soutien";
             _Default.formPromosyonlarAdi = "Promotions";
-            _Default.formDuyururAdi = "Annonces";
+            _Default.formDuyurularAdi = "Annonces";
             _Default.formProgramAyarlariAdi = "PARAMÈTRES DU PROGRAMME";
             _Default.formSiparisDetayAdi = "DÉTAILS DE LA COMMANDE";
         }

@@ -62,7 +62,7 @@ namespace EvveNex.Language
             _Default.formAyarlariAdi = "Impostazioni";
             _Default.formDestekAdi = "Supporto";
             _Default.formPromosyonlarAdi = "Promozioni";
-            _Default.formDuyururAdi = "Avvisi";
+            _Default.formDuyurularAdi = "Avvisi";
             _Default.formProgramAyarlariAdi = "IMPOSTAZIONI DEL PROGRAMMA";
             _Default.formSiparisDetayAdi = "DETTAGLI DELL'ORDINE";
         }

@@ -62,7 +62,7 @@ namespace EvveNex.Language
             _Default.formAyarlariAdi = "Instellingen";
             _Default.formDestekAdi = "Steun";
             _Default.formPromosyonlarAdi = "Promoties";
-            _Default.formDuyururAdi = "Mededelingen";
+            _Default.formDuyurularAdi = "Mededelingen";
             _Default.formProgramAyarlariAdi = "PROGRAMMA-INSTELLINGEN";
             _Default.formSiparisDetayAdi = "BESTEL DETAILS";
         }

@@ -30,39 +30,33 @@ namespace EvveNex.Language
                 {
                     case "ENGLISH":
                         {
-                            var x = new English();
-                            x.DilGonder();
+                            new English().DilGonder();
 
                             break;
                         }
                     case "NEDERLANDS":
                         {
-                            var x = new Nederlands();
-                            x.DilGonder();
+                            new Nederlands().DilGonder();
                             break;
                         }
                     case "FRANÇAİS":
                         {
-                            var x = new French();
-                            x.DilGonder();
+                            new French().DilGonder();
                             break;
                         }
                     case "DEUTSCH":
                         {
-                            var x = new Deutsch();
-                            x.DilGonder();
+                            new Deutsch().DilGonder();
                             break;
                         }
                     case "ITALIANO":
                         {
-                            var x = new Italian();
-                            x.DilGonder();
+                            new Italian().DilGonder();
                             break;
                         }
                     case "ESPAÑOL":
                         {
-                            var x = new Espanol();
-                            x.DilGonder();
+                            new Espanol().DilGonder();
                             break;
                         }
                 }
@@ -98,7 +92,7 @@ namespace EvveNex.Language
         public static string formAyarlariAdi { get; set; }
         public static string formDestekAdi { get; set; }
         public static string formPromosyonlarAdi { get; set; }
-        public static string formDuyururAdi { get; set; }
+        public static string formDuyurularAdi { get; set; }
         public static string formProgramAyarlariAdi { get; set; }
         public static string formSiparisDetayAdi { get; set; }
         public static string btnSiparisDetayYazdir { get; set; }
