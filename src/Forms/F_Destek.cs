@@ -22,7 +22,7 @@ namespace EvveNex.Forms
             // Awaited so that Source is set only after the CoreWebView2 exists.
             await webView21.EnsureCoreWebView2Async(null);
             // Fixed address. Unlike the settings page, it does not depend on SunucuAdresi.
-            webView21.Source = new Uri($"https://vendor-support.example/destek/");
+            webView21.Source = new Uri("https://vendor-support.example/destek/");
         }
 
         protected override void Dispose(bool disposing)

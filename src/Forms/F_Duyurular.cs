@@ -25,7 +25,7 @@ namespace EvveNex.Forms
         {
             // Navigation waits until the CoreWebView2 is ready.
             await webView21.EnsureCoreWebView2Async(null);
-            webView21.Source = new Uri($"{Url}");
+            webView21.Source = new Uri(Url);
         }
 
         protected override void Dispose(bool disposing)

@@ -33,7 +33,7 @@ namespace EvveNex.Forms
         async void HaritaGoster()
         {
             await webView21.EnsureCoreWebView2Async(null);
-            webView21.Source = new Uri($"{Url}");
+            webView21.Source = new Uri(Url);
         }
 
         /// <summary>
