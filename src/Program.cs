@@ -21,9 +21,8 @@ namespace EvveNex
             // InvalidOperationException.
             Application.SetCompatibleTextRenderingDefault(false);
 
-            _Default _Def = new _Default();
             // Runs before the main window is built.
-            _Def.DilSecimi();
+            new _Default().DilSecimi();
 
              Application.Run(new F_Sablon());
 
